@@ -1,0 +1,7 @@
+namespace ElvaTro
+{
+    public static class BITAppForUnity
+    {
+        public static bool IsPlaying => UnityEngine.Application.isPlaying;
+    }
+}
