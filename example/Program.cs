@@ -1,4 +1,3 @@
-// Plays the Timeline's part for one clip in play mode; each argument is its weight on one frame.
 using System;
 using System.Globalization;
 using ElvaTro;

@@ -28,7 +28,7 @@ namespace ElvaTro.Entities.Timeline
             if(_entityOverride == null)
             {
                 entity = playerData as Entity;
-                entity.Inject(this);
+                entity?.Inject(this);
             }
 
             // Zero weight means the clip is blended out, so the override is lifted without ending
@@ -42,7 +42,7 @@ namespace ElvaTro.Entities.Timeline
         }
         public override void OnBehaviourPause(Playable playable, FrameData info)
         {
-            
+            _entityOverride?.RemoveOverride(this);
         }
 
         public override void OnPlayableCreate(Playable playable)

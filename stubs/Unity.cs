@@ -12,10 +12,10 @@ namespace UnityEngine.Playables
     public struct PlayableGraph { }
     public struct FrameData { public float weight; }
     public class Playable { }
-    public class ScriptPlayable<T> : Playable where T : PlayableBehaviour, new()
+    public class ScriptPlayable<T> : Playable where T : new()
     {
         readonly T behaviour = new T();
-        public static ScriptPlayable<T> Create(PlayableGraph graph) => new ScriptPlayable<T>();
+        public static ScriptPlayable<T> Create(PlayableGraph graph) => new();
         public T GetBehaviour() => behaviour;
     }
     public class PlayableBehaviour

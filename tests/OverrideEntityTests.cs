@@ -28,6 +28,8 @@ public class OverrideEntityTests
         Assert.Equal(2, entityOverride.Overrides.Count);
         Frame(first, 0);
         Assert.Equal(new object[] { second.GetBehaviour() }, entityOverride.Overrides);
+        Frame(first, 1);
+        first.GetBehaviour().OnBehaviourPause(first, default);
         second.GetBehaviour().OnPlayableDestroy(second);
         Assert.Empty(entityOverride.Overrides);
     }
