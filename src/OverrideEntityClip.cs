@@ -14,8 +14,6 @@ namespace ElvaTro.Entities.Timeline
         public override Playable CreatePlayable(PlayableGraph graph, GameObject owner)
         {
             var tp = ScriptPlayable<OverrideEntityBehaviour>.Create(graph);
-            var behavior = tp.GetBehaviour();
-            
             return tp;   
         }
     }
