@@ -13,8 +13,7 @@ namespace ElvaTro.Entities.Timeline
         /// </summary>
         public override Playable CreatePlayable(PlayableGraph graph, GameObject owner)
         {
-            var tp = ScriptPlayable<OverrideEntityBehaviour>.Create(graph);
-            return tp;   
+            return ScriptPlayable<OverrideEntityBehaviour>.Create(graph);
         }
     }
 }
